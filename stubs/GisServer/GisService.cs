@@ -35,7 +35,7 @@ namespace GisServer {
         public string ParishId;
     }
 
-    [ServiceBehavior(InstanceContextMode=InstanceContextMode.Single, ConcurrencyMode=ConcurrencyMode.Multiple)]
+    [ServiceBehavior(InstanceContextMode=InstanceContextMode.Single)]
     public class GisService : GISSoap {
 
         readonly GisData data;

@@ -7,6 +7,10 @@ namespace GisExample {
     static class Program {
 
         static void Main(string[] args) {
+            if (args.Length == 0) {
+                Console.WriteLine("Usage: GisExample <text>");
+                return;
+            }
             GISSoapClient client = new GISSoapClient("GISSoap");
             foreach (District district in client.GetDistrictsSortedByName(true)) {
                 Console.WriteLine(district.Id + " " + district.Name);
